@@ -23,9 +23,9 @@ namespace CShp_LinkedList
             months.RemoveFirst();
             months.RemoveLast();
             // Only "Fevereiro" remains to print.
-            foreach (String msg in months)
+            foreach (String month in months)
             {
-                Console.WriteLine(msg);
+                Console.WriteLine(month);
             }
             Console.ReadLine();
         }
